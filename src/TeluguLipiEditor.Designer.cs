@@ -82,7 +82,7 @@ namespace TeluguLipiEditor
             this.lblTelugu.Location = new System.Drawing.Point(-1, 398);
             this.lblTelugu.Name = "lblTelugu";
             this.lblTelugu.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.lblTelugu.Size = new System.Drawing.Size(172, 37);
+            this.lblTelugu.Size = new System.Drawing.Size(172, 52);
             this.lblTelugu.TabIndex = 1;
             this.lblTelugu.Visible = false;
             // 

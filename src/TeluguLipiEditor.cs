@@ -11,6 +11,8 @@ namespace TeluguLipiEditor
         PrintDocument printDoc = new PrintDocument();
         PageSettings pgSettings = new PageSettings();
         string currentFileName = "";
+        // How much of the text the pages printed so far hold.
+        int printedChars = 0;
 
         public TeluguLipiEditor()
         {
@@ -151,16 +153,22 @@ namespace TeluguLipiEditor
         }
         private void printDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            string text = this.tbTelugu.Text;
+            string text = this.tbTelugu.Text.Substring(printedChars);
             Font font = tbTelugu.Font;
             
             e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-            int leftMargin, topMargin;
-            leftMargin = e.MarginBounds.Left;
-            topMargin = e.MarginBounds.Top;
-            // The whole text is drawn as one string from the top-left margin. HasMorePages is
-            // never set, so at most one page prints.
-            e.Graphics.DrawString(text, font, Brushes.Black, leftMargin, topMargin);
+            // As much of the text as fits inside the margins is drawn, and the rest goes on to
+            // the next page. After the last page the next print starts from the beginning again.
+            StringFormat format = new StringFormat(StringFormatFlags.LineLimit);
+            int charsFitted, linesFilled;
+            e.Graphics.MeasureString(text, font, e.MarginBounds.Size, format, out charsFitted, out linesFilled);
+            e.Graphics.DrawString(text, font, Brushes.Black, e.MarginBounds, format);
+            printedChars += charsFitted;
+            e.HasMorePages = printedChars < tbTelugu.Text.Length;
+            if (!e.HasMorePages)
+            {
+                printedChars = 0;
+            }
         }
         public void print()
         {
@@ -176,6 +184,7 @@ namespace TeluguLipiEditor
 
         public void printPreview()
         {
+            printDoc.DefaultPageSettings = pgSettings;
             PrintPreviewDialog dlg = new PrintPreviewDialog();
             dlg.Document = printDoc;
             dlg.ShowDialog();
@@ -310,6 +319,7 @@ namespace TeluguLipiEditor
 
         private void tbTelugu_TextChanged(object sender, EventArgs e)
         {
+            contentChanged = true;
             showTeluguWord();
         }
 
