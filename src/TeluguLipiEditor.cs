@@ -157,12 +157,21 @@ namespace TeluguLipiEditor
             Font font = tbTelugu.Font;
             
             e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            // Mono draws a printer's text in points whatever the page unit, so a printed page is
+            // laid out in points (72 to the inch); a preview keeps MarginBounds' hundredths.
+            float scale = 1;
+            if (!printDoc.PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                scale = 0.72f;
+            }
+            RectangleF bounds = new RectangleF(e.MarginBounds.X * scale, e.MarginBounds.Y * scale, e.MarginBounds.Width * scale, e.MarginBounds.Height * scale);
             // As much of the text as fits inside the margins is drawn, and the rest goes on to
             // the next page. After the last page the next print starts from the beginning again.
             StringFormat format = new StringFormat(StringFormatFlags.LineLimit);
             int charsFitted, linesFilled;
-            e.Graphics.MeasureString(text, font, e.MarginBounds.Size, format, out charsFitted, out linesFilled);
-            e.Graphics.DrawString(text, font, Brushes.Black, e.MarginBounds, format);
+            e.Graphics.MeasureString(text, font, bounds.Size, format, out charsFitted, out linesFilled);
+            e.Graphics.DrawString(text, font, Brushes.Black, bounds, format);
             printedChars += charsFitted;
             e.HasMorePages = printedChars < tbTelugu.Text.Length;
             if (!e.HasMorePages)
@@ -174,6 +183,8 @@ namespace TeluguLipiEditor
         {
             // This applies the settings chosen in pageSetup, which edits pgSettings in place.
             printDoc.DefaultPageSettings = pgSettings;
+            // Mono's preview leaves its own controller on printDoc, so printing sets the standard one.
+            printDoc.PrintController = new StandardPrintController();
             PrintDialog dlg = new PrintDialog();
             dlg.Document = printDoc;
             if (dlg.ShowDialog() == DialogResult.OK)
