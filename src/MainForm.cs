@@ -12,7 +12,7 @@ namespace TeluguLipiEditor
         }
 
         // Opens another editor as a maximized child of this window.
-        public TeluguLipiEditor newEditor()
+        private TeluguLipiEditor newEditor()
         {
             TeluguLipiEditor editor = new TeluguLipiEditor();
             editor.MdiParent = this;
