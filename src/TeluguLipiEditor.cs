@@ -346,9 +346,18 @@ namespace TeluguLipiEditor
             if ((currentWord.Length > 0)&&(!currentWord.Equals ("\r\n"))) 
             {
                 lblTelugu.Text = Transliterator.Telugu.convertToTelugu(currentWord);
-                // This uses the position after word curWordNum, minus the word's length, to get
-                // the screen point where the popup is anchored.
-                int wordPos = this.getCurWordPosition () - currentWord.Length;
+                // The popup is anchored at the word's start: the position after word curWordNum,
+                // minus the word's length and its separator. At a word's start curWordNum is the
+                // word before it (or 0 at the text's start), so there the word starts at the caret.
+                int wordPos = this.getCurWordPosition ();
+                if (wordPos <= tbTelugu.SelectionStart || tbTelugu.SelectionStart == 0)
+                {
+                    wordPos = tbTelugu.SelectionStart;
+                }
+                else
+                {
+                    wordPos -= currentWord.Length + 1;
+                }
                 // When wordPos equals the text length, GetPositionFromCharIndex has no character
                 // there, so it is stepped back to the last character.
                 if (wordPos > 0 && wordPos == 

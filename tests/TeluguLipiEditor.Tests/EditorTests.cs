@@ -77,6 +77,12 @@ namespace TeluguLipiEditor.Tests
                 keyUp(editor, Keys.Left);
                 Assert.True(popup.Visible);
                 Assert.Equal("రాస్త్\u200C", popup.Text);
+                // The popup sits under the word's start, also when the caret is there.
+                Assert.Equal(box.GetPositionFromCharIndex(5).X, popup.Left);
+                box.Text = "nE rAst";
+                box.SelectionStart = 3;
+                keyUp(editor, Keys.Right);
+                Assert.Equal(box.GetPositionFromCharIndex(3).X, popup.Left);
                 keyUp(editor, Keys.Escape);
                 Assert.False(popup.Visible);
             }
