@@ -121,15 +121,15 @@ namespace TeluguLipiEditor
 
 
 
-        public void open(string FileName)
+        public void open(string fileName)
         {
-            currentFileName = FileName;
+            currentFileName = fileName;
             FileStream fs;
             StreamReader sr;
             string content;
             // OpenOrCreate creates an empty file when the name does not exist, so the editor then
             // opens blank.
-            fs = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Read);
+            fs = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Read);
             sr = new StreamReader(fs);
             content = sr.ReadToEnd();
             sr.Close();
@@ -233,8 +233,8 @@ namespace TeluguLipiEditor
         {
             if (tbEnglish.Focused)
             {
-                IDataObject Paste = Clipboard.GetDataObject();
-                if (Paste.GetDataPresent(DataFormats.Text))
+                IDataObject clipboardData = Clipboard.GetDataObject();
+                if (clipboardData.GetDataPresent(DataFormats.Text))
                 {
                     tbEnglish.Paste();
 
@@ -243,8 +243,8 @@ namespace TeluguLipiEditor
             else
                 if (tbTelugu.Focused)
             {
-                IDataObject Paste = Clipboard.GetDataObject();
-                if (Paste.GetDataPresent(DataFormats.Text))
+                IDataObject clipboardData = Clipboard.GetDataObject();
+                if (clipboardData.GetDataPresent(DataFormats.Text))
                 {
                     tbTelugu.Paste();
                 }
