@@ -72,11 +72,10 @@ namespace TeluguLipiEditor
             dlg.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
-                string fileName = dlg.FileName;
-                currentFileName = fileName;
+                currentFileName = dlg.FileName;
                 FileStream fs;
                 StreamWriter sw;
-                fs = new FileStream(fileName, FileMode.Create, FileAccess.Write);
+                fs = new FileStream(currentFileName, FileMode.Create, FileAccess.Write);
                 sw = new StreamWriter(fs);
                 sw.Write(tbTelugu.Text);
                 sw.Close();
